@@ -15,7 +15,7 @@ namespace UpdatePanelSampleASP
             {
                 //Data for Sample GridView
                 //Add Name & Job in People Object
-                List<People> People = new List<People>()
+                List<People> people = new List<People>()
                 {
                     new People()
                     { 
@@ -34,7 +34,7 @@ namespace UpdatePanelSampleASP
                     },
                 };
                 //Add List People in GridView
-                grdList.DataSource = People;
+                grdList.DataSource = people;
                 grdList.DataBind();
             }
         }
